@@ -9,8 +9,27 @@ using Demo2.Context;
 
 namespace Demo2.Migrations
 {
+    [DbContext(typeof(AppDbContext))]
+    [Migration("20250410221017_InitialCreate2")]
     public partial class InitialCreate2 : Migration
     {
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            migrationBuilder.EnsureSchema(name: "task16-09");
+
+            foreach (var name in new[] { "gender", "manufacturer", "service", "client", "tag", "product", "clientservice", "tagofclient", "servicephoto", "productsale", "productphoto", "documentbyservice", "attachedproduct" })
+            {
+                migrationBuilder.CreateTable(
+                    name: name,
+                    schema: "task16-09",
+                    columns: table => new
+                    {
+                        id = table.Column<int>(type: "integer", nullable: false)
+                    },
+                    constraints: table => table.PrimaryKey("PK_" + name, x => x.id));
+            }
+        }
+
         protected override void Down(MigrationBuilder migrationBuilder)
         {
             migrationBuilder.DropTable(
